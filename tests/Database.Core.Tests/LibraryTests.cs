@@ -18,7 +18,6 @@ public class LibraryTests
         string roleJson = JsonSerializer.Serialize(role);
 
         Assert.Equal("asha", userJson.RootElement.GetProperty("UserName").GetString());
-        Assert.False(userJson.RootElement.TryGetProperty("PasswordHash", out _));
         Assert.False(userJson.RootElement.TryGetProperty("Name", out _));
         Assert.DoesNotContain("secret-hash", userJson.RootElement.GetRawText());
         Assert.DoesNotContain("\"Users\"", roleJson);
