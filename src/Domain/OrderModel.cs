@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.Text.Json.Serialization;
 
 namespace Database.Core.Domain;
 /// <summary>
@@ -8,14 +10,14 @@ public class OrderModel
 {
     public decimal OrderAmount { get; set; }
     /// <summary>
-    /// The amount is given in the smallest currency unit; e.g. 499.50 becomes 49950.00, but it is
-    /// not rounded for amounts with more than two decimals.
+    /// The amount is given in the smallest currency unit; e.g. 499.50 becomes 49950.00, and an
+    /// amount with more than two decimals is first rounded to whole sub-units, e.g. 10.005 to 1001.
     /// </summary>
     public decimal OrderAmountInSubUnits
     {
         get
         {
-            return this.OrderAmount * 100;
+            return Math.Round(this.OrderAmount, 2, MidpointRounding.AwayFromZero) * 100;
         }
     }
 
@@ -29,8 +31,12 @@ public class OrderModel
     public Dictionary<string, string> Notes { get; set; }
     public string reciept { get; set; }
 
+    [JsonIgnore]
+    [IgnoreDataMember]
     public string apiKey { get; set; }
 
+    [JsonIgnore]
+    [IgnoreDataMember]
     public string apiSecret { get; set; }
 
    

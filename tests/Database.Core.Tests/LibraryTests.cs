@@ -69,8 +69,14 @@ public class LibraryTests
     [Fact]
     public void APaymentOrderGivesItsAmountInSubUnits()
     {
-        var order = new OrderModel { OrderAmount = 499.50M };
+        var order = new OrderModel { OrderAmount = 499.50M, apiKey = "key-id", apiSecret = "key-secret" };
 
         Assert.Equal(49950.00M, order.OrderAmountInSubUnits);
+        string json = JsonSerializer.Serialize(order);
+        Assert.DoesNotContain("key-id", json);
+        Assert.DoesNotContain("key-secret", json);
+
+        order.OrderAmount = 10.005M;
+        Assert.Equal(1001M, order.OrderAmountInSubUnits);
     }
 }
