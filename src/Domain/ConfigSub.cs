@@ -18,11 +18,8 @@ public class ConfigSub
         ConfigName = string.Empty;
         ValueType = string.Empty;
         AnyValue = string.Empty;
-        // The local only carries 0.00M, so NumValue starts at zero, not null, though it is
-        // nullable.
-        decimal tempnumvalue;
-        tempnumvalue = 0.00M;
-        NumValue = tempnumvalue;
+        // NumValue starts at zero, not null, though it is nullable.
+        NumValue = 0.00M;
         CharValue = string.Empty;
         Remark =string.Empty;
         IsPwdChar = 0;

@@ -17,10 +17,8 @@ public class FeeMast
         AP = string.Empty;
         TNo = string.Empty;
         Name = string.Empty;
-        // The local only carries 0.00M, so TotFee starts at zero even though it is nullable.
-        decimal temp;
-        temp = 0.00M;
-        TotFee = temp;
+        // TotFee starts at zero even though it is nullable.
+        TotFee = 0.00M;
         // Zero here means the old-records rule is off by default.
         isOldRecApply = 0;
     }

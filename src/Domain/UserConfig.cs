@@ -26,8 +26,7 @@ namespace Database.Core.Domain
             AnyValue = string.Empty;
             // NumValue is nullable, but a new record starts at 0m rather than null. Code that
             // treats null as "unset" will see a numeric zero instead.
-            decimal NumVal = new decimal();
-            NumValue = NumVal;
+            NumValue = 0;
             RoleOrUser = string.Empty;
             // New rows default to software ID "#B" unless the caller overrides it.
             SoftwareID = "#B";
