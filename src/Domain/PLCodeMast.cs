@@ -29,9 +29,8 @@ namespace Database.Core.Domain
             ValueType = string.Empty;
             NameK = string.Empty;
             PLGrpCode = string.Empty;
-            // The cast turns the double literal into decimal zero. DecValue is non-nullable, so an
-            // unset value and a stored zero look alike.
-            DecValue = (Decimal)0.00;
+            // DecValue is non-nullable, so an unset value and a stored zero look alike.
+            DecValue = 0;
             
         }
         public string PLCodeMastId { get; set; }
