@@ -28,8 +28,6 @@ public class OrderMast
             OrderStatus = 0;
             DeliStatus = 0;
             PaymentStatus = 0;
-            // remark is assigned twice; the second assignment has no extra effect.
-            remark = string.Empty;
 
         }
         public string OrderMastId { get; set; }
